@@ -528,7 +528,11 @@ namespace WebSearch
 			// On .NET Framework, Process.Start uses the shell by default, so a URL opens in the
 			// default browser. Its exceptions are not caught here and surface in the clicking
 			// handler.
-			System.Diagnostics.Process.Start(www);
+			// Mono finds xdg-open for a shell-executed URL but never runs it, so Unix names it here.
+			if (Environment.OSVersion.Platform == PlatformID.Unix)
+				System.Diagnostics.Process.Start("xdg-open", "\"" + www + "\"");
+			else
+				System.Diagnostics.Process.Start(www);
 		}
 
 		private void buttonGoogle_Click(object sender, System.EventArgs e)
