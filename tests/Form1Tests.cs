@@ -39,19 +39,8 @@ namespace WebSearch.Tests
 		// xdg-open returns before the browser has written, so this waits for the whole line.
 		static string WaitForPage()
 		{
-			for (int i = 0; i < 1000; i++)
-			{
-				if (File.Exists(browserLog))
-				{
-					string text = File.ReadAllText(browserLog);
-					if (text.EndsWith("\n"))
-					{
-						return text.TrimEnd('\n');
-					}
-				}
-				Thread.Sleep(10);
-			}
-			return null;
+			Pump(() => File.Exists(browserLog) && File.ReadAllText(browserLog).EndsWith("\n"));
+			return File.Exists(browserLog) ? File.ReadAllText(browserLog).TrimEnd('\n') : null;
 		}
 
 		[Theory]
